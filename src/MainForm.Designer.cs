@@ -12,6 +12,7 @@ namespace ShutdownManager
         public System.Windows.Forms.RadioButton Logoff;
         public System.Windows.Forms.RadioButton Restat;
         public System.Windows.Forms.RadioButton radioButton1;
+        public System.Windows.Forms.RadioButton Sleep;
         public System.Windows.Forms.TextBox Counttextbox;
         public System.Windows.Forms.RadioButton Countrb;
         public System.Windows.Forms.RadioButton Gogogo;
@@ -54,6 +55,7 @@ namespace ShutdownManager
             this.Logoff = new System.Windows.Forms.RadioButton();
             this.Restat = new System.Windows.Forms.RadioButton();
             this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.Sleep = new System.Windows.Forms.RadioButton();
             this.Howdo = new System.Windows.Forms.GroupBox();
             this.Counttextbox = new System.Windows.Forms.TextBox();
             this.Countrb = new System.Windows.Forms.RadioButton();
@@ -78,12 +80,13 @@ namespace ShutdownManager
             // 
             // Modegpb
             // 
+            this.Modegpb.Controls.Add(this.Sleep);
             this.Modegpb.Controls.Add(this.Logoff);
             this.Modegpb.Controls.Add(this.Restat);
             this.Modegpb.Controls.Add(this.radioButton1);
             this.Modegpb.Location = new System.Drawing.Point(12, 3);
             this.Modegpb.Name = "Modegpb";
-            this.Modegpb.Size = new System.Drawing.Size(159, 46);
+            this.Modegpb.Size = new System.Drawing.Size(159, 68);
             this.Modegpb.TabIndex = 0;
             this.Modegpb.TabStop = false;
             // 
@@ -122,12 +125,23 @@ namespace ShutdownManager
             this.radioButton1.UseVisualStyleBackColor = true;
             this.radioButton1.CheckedChanged += new System.EventHandler(this.RadioButton1_CheckedChanged);
             // 
+            // Sleep
+            // 
+            this.Sleep.AutoSize = true;
+            this.Sleep.Location = new System.Drawing.Point(6, 39);
+            this.Sleep.Name = "Sleep";
+            this.Sleep.Size = new System.Drawing.Size(47, 16);
+            this.Sleep.TabIndex = 3;
+            this.Sleep.Text = "休眠";
+            this.Sleep.UseVisualStyleBackColor = true;
+            this.Sleep.CheckedChanged += new System.EventHandler(this.Sleep_CheckedChanged);
+            // 
             // Howdo
             // 
             this.Howdo.Controls.Add(this.Counttextbox);
             this.Howdo.Controls.Add(this.Countrb);
             this.Howdo.Controls.Add(this.Gogogo);
-            this.Howdo.Location = new System.Drawing.Point(12, 55);
+            this.Howdo.Location = new System.Drawing.Point(12, 77);
             this.Howdo.Name = "Howdo";
             this.Howdo.Size = new System.Drawing.Size(159, 89);
             this.Howdo.TabIndex = 1;
@@ -167,7 +181,7 @@ namespace ShutdownManager
             // 
             // Gobtn
             // 
-            this.Gobtn.Location = new System.Drawing.Point(12, 150);
+            this.Gobtn.Location = new System.Drawing.Point(12, 172);
             this.Gobtn.Name = "Gobtn";
             this.Gobtn.Size = new System.Drawing.Size(159, 23);
             this.Gobtn.TabIndex = 3;
@@ -178,7 +192,7 @@ namespace ShutdownManager
             // topMostcheckb
             // 
             this.topMostcheckb.AutoSize = true;
-            this.topMostcheckb.Location = new System.Drawing.Point(12, 179);
+            this.topMostcheckb.Location = new System.Drawing.Point(12, 201);
             this.topMostcheckb.Name = "topMostcheckb";
             this.topMostcheckb.Size = new System.Drawing.Size(96, 16);
             this.topMostcheckb.TabIndex = 4;
@@ -254,7 +268,7 @@ namespace ShutdownManager
             // 
             this.label1.AutoSize = true;
             this.label1.ForeColor = System.Drawing.Color.Gray;
-            this.label1.Location = new System.Drawing.Point(10, 204);
+            this.label1.Location = new System.Drawing.Point(10, 226);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(137, 12);
             this.label1.TabIndex = 6;
@@ -264,7 +278,7 @@ namespace ShutdownManager
             // 
             this.aboutBtn.Cursor = System.Windows.Forms.Cursors.Hand;
             this.aboutBtn.Image = global::ShutdownManager.Properties.Resources.information1;
-            this.aboutBtn.Location = new System.Drawing.Point(144, 175);
+            this.aboutBtn.Location = new System.Drawing.Point(144, 197);
             this.aboutBtn.Name = "aboutBtn";
             this.aboutBtn.Size = new System.Drawing.Size(27, 26);
             this.aboutBtn.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
@@ -276,7 +290,7 @@ namespace ShutdownManager
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(182, 225);
+            this.ClientSize = new System.Drawing.Size(182, 247);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.aboutBtn);
             this.Controls.Add(this.topMostcheckb);
