@@ -32,13 +32,19 @@ namespace ShutdownManager
 
         /// <summary>
         /// The two radio buttons share a group, so at most one branch runs. The countdown branch
-        /// throws FormatException when the text is empty or not an integer.
+        /// warns and returns when the text is empty or not an integer.
         /// </summary>
         private void Gobtn_Click(object sender, EventArgs e)
         {
             if (Countrb.Checked == true)
             {
-                Countfrm fm2 = new Countfrm(Convert.ToInt32(Counttextbox.Text), Mode);
+                if (!int.TryParse(Counttextbox.Text, out int time))
+                {
+                    MessageBox.Show("请输入正确的时间", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Counttextbox.Focus();
+                    return;
+                }
+                Countfrm fm2 = new Countfrm(time, Mode);
                 fm2.Show();
                 this.Hide();
             }
@@ -52,7 +58,7 @@ namespace ShutdownManager
         }
 
         /// <summary>
-        /// Leave only warns and refocuses, so invalid text can still reach Gobtn_Click.
+        /// Leave only warns and refocuses; Gobtn_Click checks the text again before it is used.
         /// </summary>
         private void Counttextbox_Leave(object sender, EventArgs e)
         {
@@ -134,7 +140,7 @@ namespace ShutdownManager
         }
 
         /// <summary>
-        /// Parses the text before converting it, so unlike Gobtn_Click this path cannot throw on
+        /// Parses the text before converting it, as Gobtn_Click does, so this path cannot throw on
         /// bad input.
         /// </summary>
         private void QuickSetMenuItem_Click(object sender, EventArgs e)
