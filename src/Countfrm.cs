@@ -14,7 +14,12 @@ namespace ShutdownManager
         string mode = "";
         int nowtime = 0;
         /// <summary>
-        /// time is in ticks of timer1, whose interval is 1 ms. It sets both the bar's Maximum and
+        /// Measures the milliseconds that have passed while the countdown ran; the pause handlers
+        /// stop and start it with timer1.
+        /// </summary>
+        Stopwatch watch = new Stopwatch();
+        /// <summary>
+        /// time is in milliseconds. It sets both the bar's Maximum and
         /// the displayed count. A negative time makes the ProgressBar throw when Maximum is set.
         /// With 0, the first tick runs shutdown immediately.
         /// </summary>
@@ -26,19 +31,21 @@ namespace ShutdownManager
             countBar.Value = countBar.Maximum;
             mode = shutmode;
             timer1.Enabled = true;
+            watch.Start();
         }
 
         /// <summary>
-        /// Each tick subtracts one from the bar and from nowtime together, so they stay equal.
-        /// Windows timers fire far less often than every 1 ms, so 5000 ticks take well over 5
-        /// seconds.
+        /// Each tick subtracts the milliseconds passed since the last tick from the bar and from
+        /// nowtime together, so they stay equal. Windows timers fire far less often than every
+        /// 1 ms, so the count follows the stopwatch, not the ticks.
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
             if (countBar.Value > countBar.Minimum)
             {
-                countBar.Value -= 1;
-                nowtime -= 1;
+                int passed = Math.Min((int)watch.ElapsedMilliseconds - (countBar.Maximum - countBar.Value), countBar.Value - countBar.Minimum);
+                countBar.Value -= passed;
+                nowtime -= passed;
                 nowTimetxb.Text = Convert.ToString(nowtime) + "毫秒后关机";
             }
             else
@@ -74,6 +81,7 @@ namespace ShutdownManager
             if (timer1.Enabled == true)
             {
                 timer1.Enabled = false;
+                watch.Stop();
                 pauseBtn.Text = "恢复";
                 pauseBtn1.Text = "恢复";
                 this.Text = "倒数关机-已暂停";
@@ -82,6 +90,7 @@ namespace ShutdownManager
             }
             else {
                 timer1.Enabled = true;
+                watch.Start();
                 pauseBtn.Text = "暂停";
                 pauseBtn1.Text = "暂停";
                 this.Text = "倒数关机";
@@ -115,6 +124,7 @@ namespace ShutdownManager
             if (timer1.Enabled == true)
             {
                 timer1.Enabled = false;
+                watch.Stop();
                 pauseBtn.Text = "恢复";
                 pauseBtn1.Text = "恢复";
                 this.Text = "倒数关机-已暂停";
@@ -124,6 +134,7 @@ namespace ShutdownManager
             else
             {
                 timer1.Enabled = true;
+                watch.Start();
                 pauseBtn.Text = "暂停";
                 pauseBtn1.Text = "暂停";
                 this.Text = "倒数关机";
