@@ -35,17 +35,16 @@ namespace ShutdownManager
         }
 
         /// <summary>
-        /// Each tick subtracts the milliseconds passed since the last tick from the bar and from
-        /// nowtime together, so they stay equal. Windows timers fire far less often than every
-        /// 1 ms, so the count follows the stopwatch, not the ticks.
+        /// Each tick sets the bar and nowtime together to the count less the milliseconds on the
+        /// stopwatch, so they stay equal. Windows timers fire far less often than every 1 ms, so
+        /// the count follows the stopwatch, not the ticks.
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
             if (countBar.Value > countBar.Minimum)
             {
-                int passed = Math.Min((int)watch.ElapsedMilliseconds - (countBar.Maximum - countBar.Value), countBar.Value - countBar.Minimum);
-                countBar.Value -= passed;
-                nowtime -= passed;
+                countBar.Value = Math.Max(countBar.Maximum - (int)watch.ElapsedMilliseconds, countBar.Minimum);
+                nowtime = countBar.Value;
                 nowTimetxb.Text = Convert.ToString(nowtime) + "毫秒后关机";
             }
             else
