@@ -135,7 +135,7 @@ namespace ShutdownManager
             if (!int.TryParse(quickSetTextBox.Text, out _))
             {
                 MessageBox.Show("请输入正确的时间", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Counttextbox.Focus();
+                quickSetTextBox.Focus();
             }
         }
 
@@ -155,7 +155,7 @@ namespace ShutdownManager
             else
             {
                 MessageBox.Show("请输入正确的时间", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Counttextbox.Focus();
+                quickSetTextBox.Focus();
             }
         }
 
