@@ -31,6 +31,7 @@ namespace ShutdownManager
             if (disposing && (components != null))
             {
                 components.Dispose();
+                mainForm.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -8,7 +8,7 @@ namespace ShutdownManager
     public partial class Countfrm : Form
     {
         /// <summary>
-        /// This MainForm is created with every Countfrm and never shown.
+        /// This MainForm is created with every Countfrm, never shown, and disposed with it.
         /// </summary>
         MainForm mainForm = new MainForm();
         string mode = "";
