@@ -56,6 +56,7 @@ namespace ShutdownManager
                 b.StartInfo.FileName = "shutdown";
                 b.StartInfo.Arguments = mode;
                 b.Start();
+                b.Dispose();
             }
         }
 
