@@ -156,6 +156,7 @@ namespace ShutdownManager
             shuttingIcon.Visible = false;
             ShowInTaskbar = true;
             this.Show();
+            WindowState = FormWindowState.Normal;
         }
 
         private void ExitBtn1_Click(object sender, EventArgs e)
@@ -169,6 +170,7 @@ namespace ShutdownManager
             shuttingIcon.Visible = false;
             ShowInTaskbar = true;
             this.Show();
+            WindowState = FormWindowState.Normal;
         }
     }
 }

@@ -115,6 +115,7 @@ namespace ShutdownManager
             notifyIcon1.Visible = false;
             ShowInTaskbar = true;
             this.Show();
+            WindowState = FormWindowState.Normal;
         }
 
         private void ShowMenuItem_Click(object sender, EventArgs e)
@@ -122,6 +123,7 @@ namespace ShutdownManager
             notifyIcon1.Visible = false;
             ShowInTaskbar = true;
             this.Show();
+            WindowState = FormWindowState.Normal;
         }
 
         private void CloseMenuItem_Click(object sender, EventArgs e)
