@@ -104,7 +104,7 @@ namespace ShutdownManager
             this.pauseBtn.TabIndex = 4;
             this.pauseBtn.Text = "暂停";
             this.pauseBtn.UseVisualStyleBackColor = true;
-            this.pauseBtn.Click += new System.EventHandler(this.PauceBtn_Click);
+            this.pauseBtn.Click += new System.EventHandler(this.PauseBtn_Click);
             // 
             // shuttingIcon
             // 

@@ -76,7 +76,7 @@ namespace ShutdownManager
         /// Both pause controls share this toggle logic. The two button captions must be updated
         /// together so they stay in sync.
         /// </summary>
-        private void PauceBtn_Click(object sender, EventArgs e)
+        private void PauseBtn_Click(object sender, EventArgs e)
         {
             if (timer1.Enabled == true)
             {
