@@ -10,7 +10,7 @@ namespace ShutdownManager
         private System.Windows.Forms.GroupBox Howdo;
         private System.Windows.Forms.Button Gobtn;
         public System.Windows.Forms.RadioButton Logoff;
-        public System.Windows.Forms.RadioButton Restat;
+        public System.Windows.Forms.RadioButton Restart;
         public System.Windows.Forms.RadioButton radioButton1;
         public System.Windows.Forms.RadioButton Sleep;
         public System.Windows.Forms.TextBox Counttextbox;
@@ -53,7 +53,7 @@ namespace ShutdownManager
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.Modegpb = new System.Windows.Forms.GroupBox();
             this.Logoff = new System.Windows.Forms.RadioButton();
-            this.Restat = new System.Windows.Forms.RadioButton();
+            this.Restart = new System.Windows.Forms.RadioButton();
             this.radioButton1 = new System.Windows.Forms.RadioButton();
             this.Sleep = new System.Windows.Forms.RadioButton();
             this.Howdo = new System.Windows.Forms.GroupBox();
@@ -82,7 +82,7 @@ namespace ShutdownManager
             // 
             this.Modegpb.Controls.Add(this.Sleep);
             this.Modegpb.Controls.Add(this.Logoff);
-            this.Modegpb.Controls.Add(this.Restat);
+            this.Modegpb.Controls.Add(this.Restart);
             this.Modegpb.Controls.Add(this.radioButton1);
             this.Modegpb.Location = new System.Drawing.Point(12, 3);
             this.Modegpb.Name = "Modegpb";
@@ -101,16 +101,16 @@ namespace ShutdownManager
             this.Logoff.UseVisualStyleBackColor = true;
             this.Logoff.CheckedChanged += new System.EventHandler(this.Logoff_CheckedChanged);
             // 
-            // Restat
+            // Restart
             // 
-            this.Restat.AutoSize = true;
-            this.Restat.Location = new System.Drawing.Point(59, 17);
-            this.Restat.Name = "Restat";
-            this.Restat.Size = new System.Drawing.Size(47, 16);
-            this.Restat.TabIndex = 1;
-            this.Restat.Text = "重启";
-            this.Restat.UseVisualStyleBackColor = true;
-            this.Restat.CheckedChanged += new System.EventHandler(this.Restat_CheckedChanged);
+            this.Restart.AutoSize = true;
+            this.Restart.Location = new System.Drawing.Point(59, 17);
+            this.Restart.Name = "Restart";
+            this.Restart.Size = new System.Drawing.Size(47, 16);
+            this.Restart.TabIndex = 1;
+            this.Restart.Text = "重启";
+            this.Restart.UseVisualStyleBackColor = true;
+            this.Restart.CheckedChanged += new System.EventHandler(this.Restart_CheckedChanged);
             // 
             // radioButton1
             // 

@@ -83,7 +83,7 @@ namespace ShutdownManager
             Mode = "/p";
         }
 
-        private void Restat_CheckedChanged(object sender, EventArgs e)
+        private void Restart_CheckedChanged(object sender, EventArgs e)
         {
             Mode = "/r /t 00";
 

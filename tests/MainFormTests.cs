@@ -50,7 +50,7 @@ namespace ShutdownManager.Tests
                 Assert.Equal("shutdown " + expected, Ui.Shutdowns().Last());
             }
             Run(main.radioButton1, "/s /t 00");
-            Run(main.Restat, "/r /t 00");
+            Run(main.Restart, "/r /t 00");
             Run(main.Logoff, "/l /t 00");
             Run(main.Sleep, "/h");
             Run(main.radioButton1, "/p");
@@ -62,7 +62,7 @@ namespace ShutdownManager.Tests
             Ui.Reset();
             var main = new MainForm();
             main.Show();
-            main.Restat.Checked = true;
+            main.Restart.Checked = true;
             main.Countrb.Checked = true;
             main.Counttextbox.Text = "300";
             Ui.Find<Button>(main, "Gobtn").PerformClick();
