@@ -52,11 +52,11 @@ namespace ShutdownManager
                 // The timer is stopped before starting the process so that later ticks, which
                 // still see Value at Minimum, do not start shutdown again.
                 timer1.Enabled = false;
-                Process b = new Process();
-                b.StartInfo.FileName = "shutdown";
-                b.StartInfo.Arguments = mode;
-                b.Start();
-                b.Dispose();
+                Process shutdownProcess = new Process();
+                shutdownProcess.StartInfo.FileName = "shutdown";
+                shutdownProcess.StartInfo.Arguments = mode;
+                shutdownProcess.Start();
+                shutdownProcess.Dispose();
             }
         }
 
